@@ -1,6 +1,4 @@
 using System;
-using Neo.ApplicationFramework.Interfaces.Screen;
-using Neo.ApplicationFramework.Interfaces.Language;
 
 namespace Neo.ApplicationFramework.Interfaces
 {
