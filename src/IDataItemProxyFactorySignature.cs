@@ -8,6 +8,6 @@ namespace Neo.ApplicationFramework.Interfaces
 		/// <summary>
 		/// Returns a proxy for the named data item within the given screen.
 		/// </summary>
-		IDataItemProxy GetProxy( string name, Neo.ApplicationFramework.Interfaces.IScreen screen);
+		IDataItemProxy GetProxy( string name, IScreen screen);
 	}
 }
