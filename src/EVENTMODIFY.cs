@@ -9,17 +9,17 @@ namespace Neo.ApplicationFramework.Interfaces
 	public enum EVENTMODIFY
 	{
 		/// <summary>
-		/// Verifies system events (EVENT_PULSE) and checks whether desired events occurred.
+		/// Pulses the event: sets it, releasing the waiting threads, then resets it.
 		/// </summary>
 		EVENT_PULSE = 1,
 
 		/// <summary>
-		/// Stoppage of event processing .
+		/// Resets the event to nonsignaled.
 		/// </summary>
 		EVENT_RESET = 2,
 
 		/// <summary>
-		/// Restart event processing.
+		/// Sets the event to signaled.
 		/// </summary>
 		EVENT_SET = 3
 	}
